@@ -198,7 +198,7 @@ namespace Carga_Eletronica
                 break;
 
             }
-            if (n > 98)
+            if (n > 99)
             {
                 string message = "Erro ao Gravar o Arquivo!";
                 string title = "ATENÇÃO";
