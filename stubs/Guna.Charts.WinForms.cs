@@ -4,6 +4,7 @@
 // the values.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -85,6 +86,29 @@ namespace Guna.Charts.WinForms
         public LPointCollection DataPoints { get; } = new LPointCollection();
     }
 
+    /// <summary>The chart's datasets; adding or clearing redraws the chart.</summary>
+    public class DatasetCollection : Collection<GunaLineDataset>
+    {
+        private readonly Control chart;
+
+        internal DatasetCollection(Control chart)
+        {
+            this.chart = chart;
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            chart.Invalidate();
+        }
+
+        protected override void InsertItem(int index, GunaLineDataset item)
+        {
+            base.InsertItem(index, item);
+            chart.Invalidate();
+        }
+    }
+
     public class GunaChart : Control
     {
         public ChartAnimation Animation { get; } = new ChartAnimation();
@@ -94,10 +118,11 @@ namespace Guna.Charts.WinForms
         public Axis XAxes { get; } = new Axis();
         public Axis YAxes { get; } = new Axis();
         public Axis ZAxes { get; } = new Axis();
-        public List<GunaLineDataset> Datasets { get; } = new List<GunaLineDataset>();
+        public DatasetCollection Datasets { get; }
 
         public GunaChart()
         {
+            Datasets = new DatasetCollection(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
         }
 
