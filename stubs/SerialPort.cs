@@ -93,8 +93,10 @@ namespace Carga_Eletronica
             {
                 if (poll(fds, 1, 100) <= 0) continue;
                 if ((fds[0].revents & 1) == 0) { Thread.Sleep(100); continue; }
-                int count = stream.Read(buffer, 0, buffer.Length);
-                if (count <= 0) continue;
+                int count;
+                try { count = stream.Read(buffer, 0, buffer.Length); }
+                catch (IOException) { count = 0; }
+                if (count <= 0) return; // the device went away: no more data, as on a real port
                 lock (received) received.Append(Encoding.ASCII.GetString(buffer, 0, count));
                 DataReceived?.Invoke(this, null);
             }

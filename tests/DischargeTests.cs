@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Guna.Charts.WinForms;
-using Guna.UI2.WinForms;
 using Xunit;
 
 namespace Carga_Eletronica.Tests
@@ -47,9 +45,7 @@ namespace Carga_Eletronica.Tests
             using (new Device())
             using (var window = new Window())
             {
-                window.Call("btnbuscaporta_Click");
-                window.Call("btnabrirporta_Click");
-                Assert.True(window.WaitFor(() => window.Get<Guna2Button>("ledstatuscom").FillColor == Color.Green));
+                window.OpenPort();
                 File.WriteAllText(Report, "old\n");
                 File.WriteAllText(Backup, "old\n");
 

@@ -10,14 +10,6 @@ namespace Carga_Eletronica.Tests
     {
         private static Color Fill(Window window, string name) => window.Get<Guna2Button>(name).FillColor;
 
-        /// <summary>Buscar and Abrir on the device, then waits for the reading that the open asks for.</summary>
-        private static void OpenPort(Window window)
-        {
-            window.Call("btnbuscaporta_Click");
-            window.Call("btnabrirporta_Click");
-            Assert.True(window.WaitFor(() => Fill(window, "ledstatuscom") == Color.Green));
-        }
-
         [Fact]
         public void Buscar_lists_the_device_and_selects_it()
         {
@@ -86,7 +78,7 @@ namespace Carga_Eletronica.Tests
                 var texts = window.Answering(DialogResult.OK, () => window.Call("btntestarcomunicacao_Click"));
                 Assert.Equal(new[] { "Equipamento não Conectado na Porta Serial!" }, texts);
 
-                OpenPort(window);
+                window.OpenPort();
                 texts = window.Answering(DialogResult.OK, () =>
                 {
                     window.Call("btntestarcomunicacao_Click");
@@ -103,7 +95,7 @@ namespace Carga_Eletronica.Tests
             using (new Device())
             using (var window = new Window())
             {
-                OpenPort(window);
+                window.OpenPort();
                 window.Get<Timer>("timer1").Enabled = false;
                 window.Set("contador_atualizacao", 0);
                 var progress = window.Get<Guna2ProgressBar>("pbtempoatualizacao");

@@ -41,6 +41,14 @@ namespace Carga_Eletronica.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Buscar and Abrir on the device, then waits for the reading that the open asks for.</summary>
+        public void OpenPort()
+        {
+            Call("btnbuscaporta_Click");
+            Call("btnabrirporta_Click");
+            Assert.True(WaitFor(() => Get<Guna.UI2.WinForms.Guna2Button>("ledstatuscom").FillColor == System.Drawing.Color.Green));
+        }
+
         /// <summary>Pumps the window's messages until the condition holds, for at most the given seconds.</summary>
         public bool WaitFor(Func<bool> condition, double seconds = 5)
         {
