@@ -16,9 +16,15 @@ namespace Carga_Eletronica.Tests
     public sealed class Window : IDisposable
     {
         public readonly MDIParentPrincipal Form = new MDIParentPrincipal();
+        private readonly Timer dialogs = new Timer { Interval = 100 };
+        private List<string> texts = new List<string>();
+        private DialogResult answer = DialogResult.Cancel;
+        private string saveAs;
 
         public Window()
         {
+            dialogs.Tick += AnswerDialogs;
+            dialogs.Start();
             Form.Show();
             Application.DoEvents();
         }
@@ -65,35 +71,37 @@ namespace Carga_Eletronica.Tests
         /// <summary>
         /// Runs the action and answers each modal message box that it opens with the given button,
         /// and the save dialog by saving to saveAs. Returns the texts of the message boxes, and
-        /// "Save As: " with the file name that the dialog showed, in order.
+        /// "Save As: " with the file name that the dialog showed, in order. Outside this call a
+        /// dialog is cancelled, so that no test hangs on one.
         /// </summary>
         public List<string> Answering(DialogResult answer, Action action, string saveAs = null)
         {
-            var texts = new List<string>();
-            var saveDialog = Get<SaveFileDialog>("saveFileDialog1");
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != Form).ToList())
-                {
-                    if (dialog.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add((string)Field(dialog, "msgbox_text"));
-                        dialog.DialogResult = answer;
-                    }
-                    else if (dialog.Text == "Save As")
-                    {
-                        var fileName = (ComboBox)Field(saveDialog, "fileNameComboBox");
-                        texts.Add("Save As: " + fileName.Text);
-                        fileName.Text = saveAs;
-                        ((Button)Field(saveDialog, "openSaveButton")).PerformClick();
-                    }
-                }
-            };
-            timer.Start();
+            this.answer = answer;
+            this.saveAs = saveAs;
+            texts = new List<string>();
             try { action(); }
-            finally { timer.Dispose(); }
+            finally { this.answer = DialogResult.Cancel; }
             return texts;
+        }
+
+        private void AnswerDialogs(object sender, EventArgs e)
+        {
+            var saveDialog = Get<SaveFileDialog>("saveFileDialog1");
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != Form).ToList())
+            {
+                if (dialog.GetType().Name == "MessageBoxForm")
+                {
+                    texts.Add((string)Field(dialog, "msgbox_text"));
+                    dialog.DialogResult = answer;
+                }
+                else if (dialog.Text == "Save As")
+                {
+                    var fileName = (ComboBox)Field(saveDialog, "fileNameComboBox");
+                    texts.Add("Save As: " + fileName.Text);
+                    fileName.Text = saveAs;
+                    ((Button)Field(saveDialog, answer == DialogResult.Cancel ? "cancelButton" : "openSaveButton")).PerformClick();
+                }
+            }
         }
 
         private static object Field(object owner, string name)
@@ -108,6 +116,7 @@ namespace Carga_Eletronica.Tests
 
         public void Dispose()
         {
+            dialogs.Dispose();
             Get<SerialPort>("SerialCom").Close();
             Form.Dispose();
             Application.DoEvents();
