@@ -403,7 +403,7 @@ namespace Carga_Eletronica
             this.lblerro.BackColor = System.Drawing.Color.DodgerBlue;
             this.lblerro.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblerro.ForeColor = System.Drawing.Color.Red;
-            this.lblerro.Location = new System.Drawing.Point(361, 3);
+            this.lblerro.Location = new System.Drawing.Point(180, 3);
             this.lblerro.Name = "lblerro";
             this.lblerro.Size = new System.Drawing.Size(0, 17);
             this.lblerro.TabIndex = 462;

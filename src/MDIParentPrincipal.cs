@@ -149,11 +149,11 @@ namespace Carga_Eletronica
             {
                 // numericUpDown2 ranges from 5 to 3600, which fits Int16.
                 pbtempoatualizacao.Maximum = Convert.ToInt16(numericUpDown2.Value);
-                pbtempoatualizacao.Value = contador_atualizacao;
+                pbtempoatualizacao.Value = Math.Min(contador_atualizacao, pbtempoatualizacao.Maximum);
                 pbtempoatualizacao.Refresh();
             }
 
-            if (contador_atualizacao> Convert.ToInt16(numericUpDown2.Text))
+            if (contador_atualizacao> Convert.ToInt16(numericUpDown2.Value))
             {
                 contador_atualizacao = 0;
                 try {SerialCom.Write("?"); } catch { }
@@ -181,8 +181,9 @@ namespace Carga_Eletronica
 
             // Salva_dados_csv_max
             int n;
-            // Up to 100 copy attempts one second apart, holding the window meanwhile. n is 100
-            // after the loop only when every attempt failed.
+            // Up to 100 copy attempts one second apart, holding the window meanwhile. With no
+            // report there is nothing to back up, so it stops at once. n is 100 after the loop
+            // only when every attempt failed.
             for (n = 0; n < 100; n++)
             {
                 try
@@ -190,6 +191,7 @@ namespace Carga_Eletronica
                     File.Copy(@"C:\Carga Eletronica\Relatorio_Analise_Bateria.csv",
                               @"C:\Carga Eletronica\Relatorio_Analise_Bateria_Back.csv", true);
                 }
+                catch (FileNotFoundException) { break; }
                 catch
                 {
                     System.Threading.Thread.Sleep(1000);
@@ -469,11 +471,12 @@ namespace Carga_Eletronica
                 corrente_formatada = parte_inteira_i.ToString() + "." + parte_decimal_i.ToString();
 
                 // Rows are appended only while a discharge runs and not while the stop handler
-                // copies the file. The time is unpadded, e.g. "0:5:7;12.5;3.0".
+                // copies the file. The time is unpadded, e.g. "0:5:7;12.5;3.0". lblerro shows
+                // that the last row could not be written.
                 if (f_descarga_liberada && !f_para_leitura)
                 {
                     caminho = @"C:\Carga Eletronica\Relatorio_Analise_Bateria.csv";
-                    try { File.AppendAllText(caminho, horas.ToString() + ":" + minutos.ToString() + ":" + segundos.ToString() + ";" + tensao_formatada + ";" + corrente_formatada + "\n"); } catch { }
+                    try { File.AppendAllText(caminho, horas.ToString() + ":" + minutos.ToString() + ":" + segundos.ToString() + ";" + tensao_formatada + ";" + corrente_formatada + "\n"); lblerro.Text = ""; } catch { lblerro.Text = "Erro ao Gravar o Arquivo!"; }
 
                 }
                 txt_rec = "";
@@ -523,7 +526,6 @@ namespace Carga_Eletronica
             if (SerialCom.IsOpen) SerialCom.Close();
             try
             {
-                SerialCom.PortName = cbxserialports.Text;
                 SerialCom.BaudRate = 115200;
                 SerialCom.Parity = Parity.None;
                 SerialCom.DataBits = 8;
@@ -535,6 +537,9 @@ namespace Carga_Eletronica
             if (SerialCom.IsOpen) SerialCom.Close();
             try
             {
+                // Set here so that a refused name, such as none chosen, shows the error below
+                // instead of opening the port named before.
+                SerialCom.PortName = cbxserialports.Text;
                 SerialCom.Open();
                 try
                 {

@@ -143,14 +143,9 @@ namespace Guna.UI2.WinForms
         }
     }
 
-    /// <summary>
-    /// A progress bar that keeps any Value it is given, one above Maximum included, and shows it
-    /// clamped to the range.
-    /// </summary>
+    /// <summary>A progress bar that, as a ProgressBar does, refuses a Value outside its range.</summary>
     public class Guna2ProgressBar : ProgressBar
     {
-        private int value;
-
         public Color BorderColor { get; set; }
         public Color FillColor { get; set; }
         public Color ProgressColor { get; set; }
@@ -160,15 +155,5 @@ namespace Guna.UI2.WinForms
         public Enums.ProgressBarTextMode TextMode { get; set; }
         public Point TextOffset { get; set; }
         public TextRenderingHint TextRenderingHint { get; set; }
-
-        public new int Value
-        {
-            get { return value; }
-            set
-            {
-                this.value = value;
-                base.Value = System.Math.Min(System.Math.Max(value, Minimum), Maximum);
-            }
-        }
     }
 }

@@ -107,12 +107,18 @@ namespace Carga_Eletronica.Tests
                 Assert.False(window.WaitFor(() => window.Get<int>("tensao") == 125, 0.5));
 
                 window.Call("timer1_Tick");
-                Assert.Equal(6, progress.Value);
+                Assert.Equal(5, progress.Value);
                 Assert.Equal(5, progress.Maximum);
                 Assert.True(window.WaitFor(() => window.Get<int>("tensao") == 125));
                 window.Call("timer1_Tick");
                 Assert.Equal("12.5", window.Get<TextBox>("txbvoltagem").Text);
                 Assert.Equal(1, progress.Value);
+
+                // The rate cleared to be retyped, with the port closed.
+                window.Call("btnfecharporta_Click");
+                window.Get<NumericUpDown>("numericUpDown2").Controls.OfType<TextBox>().Single().Text = "";
+                window.Call("timer1_Tick");
+                Assert.Equal(2, window.Get<int>("contador_atualizacao"));
             }
         }
 
