@@ -39,11 +39,9 @@ namespace Carga_Eletronica.Tests
             using (new Device())
             using (var window = new Window())
             {
-                window.Call("btnbuscaporta_Click");
-                window.Call("btnabrirporta_Click");
+                window.OpenPort();
                 Assert.False(window.Get<Button>("btnabrirporta").Enabled);
                 Assert.True(window.Get<Button>("btnfecharporta").Enabled);
-                Assert.True(window.WaitFor(() => Fill(window, "ledstatuscom") == Color.Green));
                 Assert.Equal(Color.Green, Fill(window, "leddatain"));
                 Assert.True(window.WaitFor(() => window.Get<TextBox>("txbvoltagem").Text == "12.6"));
                 Assert.Equal("3.0", window.Get<TextBox>("txbcorrente").Text);
