@@ -127,15 +127,15 @@ namespace Carga_Eletronica
 
             txbrelogio.Enabled = false;
             txbrelogio.Enabled = true;
-            int parte_inteira,parte_decimla;
+            int parte_inteira,parte_decimal;
             // tensao and corrente hold tenths, so 37 is shown as "3.7".
             parte_inteira = tensao / 10;
-            parte_decimla = tensao % 10;
-            txbvoltagem.Text = parte_inteira.ToString() + "." + parte_decimla.ToString();
+            parte_decimal = tensao % 10;
+            txbvoltagem.Text = parte_inteira.ToString() + "." + parte_decimal.ToString();
             txbvoltagem.Refresh();
             parte_inteira = corrente / 10;
-            parte_decimla = corrente % 10;
-            txbcorrente.Text = parte_inteira.ToString() + "." + parte_decimla.ToString();
+            parte_decimal = corrente % 10;
+            txbcorrente.Text = parte_inteira.ToString() + "." + parte_decimal.ToString();
             txbcorrente.Refresh();
             if (SerialCom.IsOpen) ledportaaberta.FillColor = Color.Green; else ledportaaberta.FillColor = Color.Red;
             // Orange is set on every tick and recebe_serial turns it green when a frame arrives,
