@@ -354,11 +354,11 @@ namespace Carga_Eletronica
                     chart_tensao.Datasets.Add(chart_dataset_tensao);
                     chart_tensao.Update();
 
-                    chart_dataset_tensao = new GunaLineDataset();
+                    GunaLineDataset chart_dataset_corrente = new GunaLineDataset();
                     chart_corrente.Datasets.Clear();
-                    chart_dataset_tensao.PointRadius = 1;
-                    chart_dataset_tensao.PointStyle = Guna.Charts.WinForms.PointStyle.Circle;
-                    chart_dataset_tensao.DataPoints.Clear();
+                    chart_dataset_corrente.PointRadius = 1;
+                    chart_dataset_corrente.PointStyle = Guna.Charts.WinForms.PointStyle.Circle;
+                    chart_dataset_corrente.DataPoints.Clear();
                     for (int n = 0; n < numero_linhas; n++)
                     {
                         string[] linhas = tabela_grafico.Split('\n');
@@ -369,11 +369,11 @@ namespace Carga_Eletronica
                         {
                             double result_var_corrente = 0;
                             try { result_var_corrente = Convert.ToDouble(columns[2], System.Globalization.CultureInfo.InvariantCulture); } catch { }
-                            chart_dataset_tensao.DataPoints.Add(var_tempo, result_var_corrente);
+                            chart_dataset_corrente.DataPoints.Add(var_tempo, result_var_corrente);
                         }
 
                     }
-                    chart_corrente.Datasets.Add(chart_dataset_tensao);
+                    chart_corrente.Datasets.Add(chart_dataset_corrente);
                     chart_corrente.Update();
 
                 }
