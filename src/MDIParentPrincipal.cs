@@ -292,7 +292,6 @@ namespace Carga_Eletronica
             numero_linhas = 0;
             tabela_grafico = "";
 
-            int teste = 0;
             caminho = @"C:\Carga Eletronica\Relatorio_Analise_Bateria.csv";  // arquivo com o relatorio (3 colunas: tempo, tensao, corrente UTILIZADO PARA PLOT DO GRAFICO)
             // A failed read leaves textfromfile as it was, so the charts are rebuilt from the rows
             // read last time.
@@ -319,11 +318,9 @@ namespace Carga_Eletronica
                 {
                     for (int n = 0; n < final; n++)
                     {
-                        // temp never exceeds (final - 1) * resto, which is below
+                        // n * resto never exceeds (final - 1) * resto, which is below
                         // textfromfile.Length, so the index stays in range.
-                        int temp = teste * resto;
-                        tabela_grafico = tabela_grafico + textfromfile[temp] + "\n";
-                        teste++;
+                        tabela_grafico = tabela_grafico + textfromfile[n * resto] + "\n";
 
                     }
                     // The table ends with "\n", so Split yields one empty trailing entry that the
