@@ -22,7 +22,7 @@ namespace Carga_Eletronica
         private string id_deste_pc;
         private string DomainName;
         private string AccountName;
-        int resto;
+        int passo;
         int final;
         int tensao, corrente;
         string[] textfromfile;
@@ -298,29 +298,29 @@ namespace Carga_Eletronica
             try { textfromfile = File.ReadAllLines(caminho); } catch { }//Le_Arquivo_de_Relatorio
             if (textfromfile != null)
             {
-                resto = 0;
+                passo = 0;
                 final = 0;
 
                 try
                 {
-                    // resto is the row step and final the number of plotted points. For example,
-                    // 250 rows with a resolution of 10 give resto = 25 and final = 10, so rows 0,
+                    // passo is the row step and final the number of plotted points. For example,
+                    // 250 rows with a resolution of 10 give passo = 25 and final = 10, so rows 0,
                     // 25, ..., 225 are drawn.
-                    resto = (textfromfile.Length) / Convert.ToInt32(numericUpDown1.Value);
-                    final = (textfromfile.Length) / resto;
+                    passo = (textfromfile.Length) / Convert.ToInt32(numericUpDown1.Value);
+                    final = (textfromfile.Length) / passo;
                 }
                 catch
                 {
                     final = textfromfile.Length;
-                    resto = 1;
+                    passo = 1;
                 }
                 if (final > 0)
                 {
                     for (int n = 0; n < final; n++)
                     {
-                        // n * resto never exceeds (final - 1) * resto, which is below
+                        // n * passo never exceeds (final - 1) * passo, which is below
                         // textfromfile.Length, so the index stays in range.
-                        tabela_grafico = tabela_grafico + textfromfile[n * resto] + "\n";
+                        tabela_grafico = tabela_grafico + textfromfile[n * passo] + "\n";
 
                     }
                     // The table ends with "\n", so Split yields one empty trailing entry that the
