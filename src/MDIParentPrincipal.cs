@@ -173,9 +173,7 @@ namespace Carga_Eletronica
             numericUpDown2.Enabled = true;
             // Also keeps recebe_serial from appending while the report is copied to the backup.
             f_para_leitura = true;
-            GunaLineDataset chart_dataset_tensao = new GunaLineDataset();
             chart_tensao.Datasets.Clear();
-            chart_dataset_tensao = new GunaLineDataset();
             chart_corrente.Datasets.Clear();
 
 
